@@ -138,7 +138,7 @@ namespace Report_Management_System
             // 
             TextBox1.AutoCompleteCustomSource.AddRange(new[] { "0001", "0002", "0003", "0004", "0005", "0006", "0007", "0008", "0009", "0010" });
             TextBox1.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
-            TextBox1.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.HistoryList;
+            TextBox1.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.CustomSource;
             TextBox1.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             TextBox1.Location = new System.Drawing.Point(182, 75);
             TextBox1.Name = "TextBox1";

@@ -41,8 +41,9 @@ namespace Report_Management_System
         private void ExportReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Write the report file and all fields
-            var fileWriter = new StreamWriter("Case Number " + TextBox1.Text + ".report", true, System.Text.Encoding.UTF8);
-            // The file name is built from the case number, and the writer opens in append mode, so
+            var fileWriter = new StreamWriter("Case Number " + string.Join("_", TextBox1.Text.Split(Path.GetInvalidFileNameChars())) + ".report", true, System.Text.Encoding.UTF8);
+            // The file name is built from the case number, with each character that a file name can't
+            // hold (such as a slash) written as an underscore. The writer opens in append mode, so
             // exporting the same case number again adds a second copy below the first. An empty
             // case number still produces a file.
             fileWriter.WriteLine("Report Management System - Exported Report");

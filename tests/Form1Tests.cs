@@ -157,6 +157,19 @@ public class Form1Tests : IDisposable
     }
 
     [Fact]
+    public void ExportReport_CaseNumberWithASlash_IsSavedUnderAnUnderscore()
+    {
+        Form1 form = ShowForm1();
+        Fill(form);
+        form.TextBox1.Text = "24/0042";
+
+        Answer(dialog => Press(dialog, "No"));
+        form.ExportReportToolStripMenuItem.PerformClick();
+
+        Assert.Equal(Report().Replace("0042", "24/0042"), File.ReadAllText(Path.Combine(folder, "Case Number 24_0042.report")));
+    }
+
+    [Fact]
     public void OpenReport_ShowsTheWholeFileInTheViewer_AndCancelLeavesIt()
     {
         Form1 form = ShowForm1();
